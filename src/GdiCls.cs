@@ -47,4 +47,16 @@ namespace PdfEditer
         Pen = 0,
         Brush = 1,
     };
+
+    public class GdiObj : PdfObj
+    {
+        /// <summary>
+        /// 图形在页面上的边界
+        /// </summary>
+        public Rectangle Bounds;
+        public override PdfObjTypes PdfType
+        {
+            get { return PdfObjTypes.Gdi; }
+        }
+    }
 }
